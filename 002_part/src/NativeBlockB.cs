@@ -1,0 +1,17 @@
+#pragma warning disable 1591
+
+using System.Runtime.CompilerServices;
+using Microsoft.VisualC;
+
+/// <summary>
+/// Native C++ type; its layout is defined on the native side.
+/// </summary>
+[NativeCppClass]
+[DebugInfoInPDB]
+[MiscellaneousBits(64)]
+internal struct NativeBlockB
+{
+    public static unsafe void CopyFrom(NativeBlockB* target, NativeBlockB* source)
+    {
+    }
+}
