@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using Solralio.PosterJet.Components;
 using Xunit;
@@ -44,12 +45,17 @@ public class NativeDocumentTests
     [Fact]
     public void OpenThrowsOnMissingFileOrNoProfile()
     {
-        string path = Path.GetTempFileName();
+        string path = WriteProfile("RGB ");
         try
         {
-            File.WriteAllBytes(path, new byte[200]);
-            Assert.Throws<PJException>(() => new NativeDocument().Open(path));
             Assert.Throws<PJException>(() => new NativeDocument().Open(path + ".missing"));
+            // A profile cut short of its tag count, then 132 bytes without 'acsp'.
+            byte[] data = File.ReadAllBytes(path);
+            Array.Resize(ref data, 131);
+            File.WriteAllBytes(path, data);
+            Assert.Throws<PJException>(() => new NativeDocument().Open(path));
+            File.WriteAllBytes(path, new byte[132]);
+            Assert.Throws<PJException>(() => new NativeDocument().Open(path));
         }
         finally
         {
