@@ -12,7 +12,7 @@ internal static class Module1
     /// Returns the data of the tag with signature in the ICC profile's tag table (big-endian tag
     /// count at byte 128, then 12-byte entries: signature, offset, size), or null when it has none.
     /// </summary>
-    public static unsafe NativeObject* aeu(NativeLayer* profile, uint signature)
+    public static unsafe NativeObject* FindTag(NativeLayer* profile, uint signature)
     {
         byte* data = (byte*)profile;
         uint count = ReadBigEndian(data + 128);
@@ -31,7 +31,7 @@ internal static class Module1
     /// <summary>
     /// Frees native memory allocated as a profile's layer.
     /// </summary>
-    public static unsafe void amn(void* pointer)
+    public static unsafe void FreeMemory(void* pointer)
     {
         Marshal.FreeHGlobal(new IntPtr(pointer));
     }

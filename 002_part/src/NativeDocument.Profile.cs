@@ -11,7 +11,7 @@ public partial class NativeDocument
     /// Copies the ICC profile at path into native memory as layer and takes colorSpace and depth
     /// from its header. Throws PJException when the file is missing or holds no profile.
     /// </summary>
-    private unsafe void a(string path, int mode)
+    private unsafe void LoadProfile(string path, int mode)
     {
         if (!File.Exists(path))
         {

@@ -64,14 +64,14 @@ public partial class NativeDocument
     private unsafe int FindColorTable(NativeStream** table)
     {
         // 'A2B1'
-        NativeObject* tag = Module1.aeu(this.layer, 0x41324231u);
+        NativeObject* tag = Module1.FindTag(this.layer, 0x41324231u);
         if (tag == null)
         {
             // 'A2B0'
-            tag = Module1.aeu(this.layer, 0x41324230u);
+            tag = Module1.FindTag(this.layer, 0x41324230u);
             if (tag == null)
             {
-                tag = Module1.aeu(this.layer, 0x41324230u);
+                tag = Module1.FindTag(this.layer, 0x41324230u);
                 if (tag == null)
                 {
                     return 1;
@@ -84,13 +84,13 @@ public partial class NativeDocument
     }
 
     /// <summary>
-    /// Skips null so amn only ever receives a real pointer.
+    /// Skips null so FreeMemory only ever receives a real pointer.
     /// </summary>
     private unsafe void FreeNative(void* pointer)
     {
         if (pointer != null)
         {
-            Module1.amn(pointer);
+            Module1.FreeMemory(pointer);
         }
     }
 
@@ -98,7 +98,7 @@ public partial class NativeDocument
     {
         try
         {
-            this.a(path, 4);
+            this.LoadProfile(path, 4);
         }
         catch (PJException ex)
         {
