@@ -116,15 +116,14 @@ public partial class NativeDocument
     /// </summary>
     public int GetState()
     {
-        int space = this.colorSpace;
         // 'CMYK'
-        if (space == 0x434D594B)
+        if (this.colorSpace == 0x434D594B)
         {
             return 1;
         }
 
         // 'RGB '
-        if (space == 0x52474220)
+        if (this.colorSpace == 0x52474220)
         {
             return 0;
         }

@@ -25,14 +25,12 @@ namespace ImageMagickUtility
 
 			// Null-terminated UTF-16 copy of the managed string.
 			IntPtr sourceHandle = Marshal.StringToHGlobalUni(sourceString);
-			char* sourceStringPre = (char*)sourceHandle.ToPointer();
 
-			WideString.Assign(destinationString, sourceStringPre);
+			WideString.Assign(destinationString, (char*)sourceHandle.ToPointer());
 
-			IntPtr m_CleanUpmyMemoryHandle = new IntPtr(sourceStringPre);
 			// Freed only after Assign has read the buffer; freeing it earlier would hand Assign
 			// released memory.
-			Marshal.FreeHGlobal(m_CleanUpmyMemoryHandle);
+			Marshal.FreeHGlobal(sourceHandle);
 		}
 
 
@@ -42,12 +40,10 @@ namespace ImageMagickUtility
 			// Converts with the system ANSI code page, so characters it cannot represent are
 			// replaced.
 			IntPtr sourceHandle = Marshal.StringToHGlobalAnsi(sourceString);
-			sbyte* sourceStringPre = (sbyte*)sourceHandle.ToPointer();
 
-			AnsiString.Assign(destinationString, sourceStringPre);
+			AnsiString.Assign(destinationString, (sbyte*)sourceHandle.ToPointer());
 
-			IntPtr m_CleanUpmyMemoryHandle = new IntPtr(sourceStringPre);
-			Marshal.FreeHGlobal(m_CleanUpmyMemoryHandle);
+			Marshal.FreeHGlobal(sourceHandle);
 		}
 	}
 }
