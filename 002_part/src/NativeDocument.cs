@@ -71,16 +71,12 @@ public partial class NativeDocument
             tag = Module1.FindTag(this.layer, 0x41324230u);
             if (tag == null)
             {
-                tag = Module1.FindTag(this.layer, 0x41324230u);
-                if (tag == null)
-                {
-                    return 1;
-                }
+                return 1;
             }
         }
 
         *table = (NativeStream*)tag;
-        return tag == null ? 1 : 0;
+        return 0;
     }
 
     /// <summary>
